@@ -9,9 +9,161 @@ namespace BinaryCrypt
         #region //--- SELECCIÓN DE BASE: BINARIO ---
 
         /// <summary>
-        /// Runs on every change of chkB24, both ticking and unticking. Everything below except the
-        /// guarded clear also runs when the box is turned off, so each tick or untick of this box
-        /// wipes the result and re-applies the unticking list.
+        /// Same single-choice rule. chkTxt2Bin is cleared in this box's place.
+        /// </summary>
+        private void chkB22_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chkB22.Checked == true)
+            {
+                txtText1.Text = "";
+                txtText2.Text = "";
+                chkTxt2Trn.Checked = false;
+                chkTxt2Qua.Checked = false;
+                chkTxt2Quin.Checked = false;
+                chkTxt2Sen.Checked = false;
+                chkTxt2Sept.Checked = false;
+                chkTxt2Octal.Checked = false;
+                chkTxt2Non.Checked = false;
+                chkTxt2Dec.Checked = false;
+                chkTxt2Und.Checked = false;
+                chkTxt2Duo.Checked = false;
+                chkTxt2Tri.Checked = false;
+                chkTxt2Tetra.Checked = false;
+                chkTxt2Pent.Checked = false;
+                chkTxt2Hex.Checked = false;
+                chkTxt2B17.Checked = false;
+                chkTxt2Octo.Checked = false;
+                chkTxt2B19.Checked = false;
+                chkTxt2Vig.Checked = false;
+                chkTxt2B21.Checked = false;
+                chkTxt2Bin.Checked = false;
+                chkB23.Checked = false;
+                chkB24.Checked = false;
+                chkB25.Checked = false;
+                chkB26.Checked = false;
+                chkB27.Checked = false;
+                chkB28.Checked = false;
+                chkB29.Checked = false;
+                chkB30.Checked = false;
+                chkB31.Checked = false;
+                chkB32.Checked = false;
+                chkB33.Checked = false;
+                chkB34.Checked = false;
+                chkB35.Checked = false;
+                chkB36.Checked = false;
+                chkB37.Checked = false;
+                chkB38.Checked = false;
+                chkB39.Checked = false;
+                chkB40.Checked = false;
+                chkB41.Checked = false;
+                chkB42.Checked = false;
+                chkB43.Checked = false;
+                chkB44.Checked = false;
+                chkB45.Checked = false;
+                chkB46.Checked = false;
+                chkB47.Checked = false;
+                chkB48.Checked = false;
+                chkB49.Checked = false;
+                chkB50.Checked = false;
+                chkB51.Checked = false;
+                chkB52.Checked = false;
+                chkB53.Checked = false;
+                chkB54.Checked = false;
+                chkB55.Checked = false;
+                chkB56.Checked = false;
+                chkB57.Checked = false;
+                chkB58.Checked = false;
+                chkB59.Checked = false;
+                chkB60.Checked = false;
+                chkB61.Checked = false;
+                chkB62.Checked = false;
+                chkB63.Checked = false;
+                chkB64.Checked = false;
+                chkBin2Hex.Checked = false;
+                chkHex2Bin.Checked = false;
+            }
+        }
+
+        /// <summary>
+        /// Same single-choice rule. chkTxt2Bin is cleared in this box's place.
+        /// </summary>
+        private void chkB23_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chkB23.Checked == true)
+            {
+                txtText1.Text = "";
+                txtText2.Text = "";
+                chkTxt2Trn.Checked = false;
+                chkTxt2Qua.Checked = false;
+                chkTxt2Quin.Checked = false;
+                chkTxt2Sen.Checked = false;
+                chkTxt2Sept.Checked = false;
+                chkTxt2Octal.Checked = false;
+                chkTxt2Non.Checked = false;
+                chkTxt2Dec.Checked = false;
+                chkTxt2Und.Checked = false;
+                chkTxt2Duo.Checked = false;
+                chkTxt2Tri.Checked = false;
+                chkTxt2Tetra.Checked = false;
+                chkTxt2Pent.Checked = false;
+                chkTxt2Hex.Checked = false;
+                chkTxt2B17.Checked = false;
+                chkTxt2Octo.Checked = false;
+                chkTxt2B19.Checked = false;
+                chkTxt2Vig.Checked = false;
+                chkTxt2B21.Checked = false;
+                chkB22.Checked = false;
+                chkTxt2Bin.Checked = false;
+                chkB24.Checked = false;
+                chkB25.Checked = false;
+                chkB26.Checked = false;
+                chkB27.Checked = false;
+                chkB28.Checked = false;
+                chkB29.Checked = false;
+                chkB30.Checked = false;
+                chkB31.Checked = false;
+                chkB32.Checked = false;
+                chkB33.Checked = false;
+                chkB34.Checked = false;
+                chkB35.Checked = false;
+                chkB36.Checked = false;
+                chkB37.Checked = false;
+                chkB38.Checked = false;
+                chkB39.Checked = false;
+                chkB40.Checked = false;
+                chkB41.Checked = false;
+                chkB42.Checked = false;
+                chkB43.Checked = false;
+                chkB44.Checked = false;
+                chkB45.Checked = false;
+                chkB46.Checked = false;
+                chkB47.Checked = false;
+                chkB48.Checked = false;
+                chkB49.Checked = false;
+                chkB50.Checked = false;
+                chkB51.Checked = false;
+                chkB52.Checked = false;
+                chkB53.Checked = false;
+                chkB54.Checked = false;
+                chkB55.Checked = false;
+                chkB56.Checked = false;
+                chkB57.Checked = false;
+                chkB58.Checked = false;
+                chkB59.Checked = false;
+                chkB60.Checked = false;
+                chkB61.Checked = false;
+                chkB62.Checked = false;
+                chkB63.Checked = false;
+                chkB64.Checked = false;
+                chkBin2Hex.Checked = false;
+                chkHex2Bin.Checked = false;
+            }
+        }
+
+        /// <summary>
+        /// Runs on every change of chkB24, both ticking and unticking. Only a tick does anything:
+        /// it wipes both boxes and applies the unticking list. An untick returns at once, so the
+        /// handler of a box unticked by another box's list never unticks that other box.
         /// </summary>
         private void chkB24_CheckedChanged(object sender, EventArgs e)
         {
@@ -21,8 +173,12 @@ namespace BinaryCrypt
             {
                 txtText1.Text = "";
             }
+            else
+            {
+                return;
+            }
 
-            // The result is cleared on every change, because any text left here came from the mode
+            // The result is cleared on a tick too, because any text left here came from the mode
             // that was active before.
             txtText2.Text = "";
 
@@ -101,9 +257,9 @@ namespace BinaryCrypt
             chkHex2Bin.Checked = false;
         }
         /// <summary>
-        /// Same rules as chkB24_CheckedChanged, applied to chkB25. Input is cleared only when
-        /// ticked, the result on every change, and every other base and conversion option is
-        /// unticked.
+        /// Same rules as chkB24_CheckedChanged, applied to chkB25. When it is ticked, input and
+        /// result are cleared and every other base and conversion option is unticked; an untick
+        /// does nothing.
         /// </summary>
         private void chkB25_CheckedChanged(object sender, EventArgs e)
         {
@@ -112,8 +268,11 @@ namespace BinaryCrypt
             {
                 txtText1.Text = "";
             }
+            else
+            {
+                return;
+            }
 
-            // Cleared unconditionally, so unticking chkB25 also empties the result.
             txtText2.Text = "";
 
             chkTxt2Trn.Checked = false;
@@ -197,6 +356,10 @@ namespace BinaryCrypt
             {
                 txtText1.Text = "";
             }
+            else
+            {
+                return;
+            }
 
             txtText2.Text = "";
 
@@ -277,8 +440,11 @@ namespace BinaryCrypt
             {
                 txtText1.Text = "";
             }
+            else
+            {
+                return;
+            }
 
-            // The result is emptied on both transitions of chkB27.
             txtText2.Text = "";
 
             chkTxt2Trn.Checked = false;
@@ -360,6 +526,10 @@ namespace BinaryCrypt
             {
                 txtText1.Text = "";
             }
+            else
+            {
+                return;
+            }
 
             txtText2.Text = "";
 
@@ -439,8 +609,11 @@ namespace BinaryCrypt
             {
                 txtText1.Text = "";
             }
+            else
+            {
+                return;
+            }
 
-            // The result is cleared whether chkB30 is being ticked or unticked.
             txtText2.Text = "";
 
             chkTxt2Trn.Checked = false;
@@ -520,6 +693,10 @@ namespace BinaryCrypt
             {
                 txtText1.Text = "";
             }
+            else
+            {
+                return;
+            }
 
             txtText2.Text = "";
 
@@ -590,8 +767,7 @@ namespace BinaryCrypt
             chkHex2Bin.Checked = false;
         }
         /// <summary>
-        /// Handler for chkB32. Like the others, its whole unticking list also runs when the box is
-        /// being turned off.
+        /// Handler for chkB32. Like the others, it does nothing when the box is being turned off.
         /// </summary>
         private void chkB32_CheckedChanged(object sender, EventArgs e)
         {
@@ -599,6 +775,10 @@ namespace BinaryCrypt
             if (chkB32.Checked == true)
             {
                 txtText1.Text = "";
+            }
+            else
+            {
+                return;
             }
 
             txtText2.Text = "";
@@ -681,6 +861,10 @@ namespace BinaryCrypt
             {
                 txtText1.Text = "";
             }
+            else
+            {
+                return;
+            }
 
             txtText2.Text = "";
 
@@ -761,6 +945,10 @@ namespace BinaryCrypt
             {
                 txtText1.Text = "";
             }
+            else
+            {
+                return;
+            }
 
             txtText2.Text = "";
 
@@ -840,6 +1028,10 @@ namespace BinaryCrypt
             {
                 txtText1.Text = "";
             }
+            else
+            {
+                return;
+            }
 
             txtText2.Text = "";
 
@@ -910,8 +1102,8 @@ namespace BinaryCrypt
             chkHex2Bin.Checked = false;
         }
         /// <summary>
-        /// Handler for chkB36. It clears the result and unticks all other options on every change
-        /// of chkB36.
+        /// Handler for chkB36. It clears the result and unticks all other options when chkB36 is
+        /// ticked.
         /// </summary>
         private void chkB36_CheckedChanged(object sender, EventArgs e)
         {
@@ -919,6 +1111,10 @@ namespace BinaryCrypt
             if (chkB36.Checked == true)
             {
                 txtText1.Text = "";
+            }
+            else
+            {
+                return;
             }
 
             txtText2.Text = "";
@@ -991,7 +1187,7 @@ namespace BinaryCrypt
         }
         /// <summary>
         /// Handler for chkB37. It keeps the same ordering as the other handlers: guarded input
-        /// clear, unconditional result clear, then the unticking list.
+        /// clear, result clear, then the unticking list.
         /// </summary>
         private void chkB37_CheckedChanged(object sender, EventArgs e)
         {
@@ -1000,8 +1196,11 @@ namespace BinaryCrypt
             {
                 txtText1.Text = "";
             }
+            else
+            {
+                return;
+            }
 
-            // Any change of chkB37 empties the result.
             txtText2.Text = "";
 
             chkTxt2Trn.Checked = false;

@@ -1075,5 +1075,81 @@ namespace BinaryCrypt
                 chkHex2Bin.Checked = false;
             }
         }
+
+        /// <summary>
+        /// Same single-choice rule. chkTxt2Bin is cleared in this box's place.
+        /// </summary>
+        private void checkBox29_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chkB50.Checked)
+            {
+                txtText1.Text = "";
+                txtText2.Text = "";
+                chkTxt2Trn.Checked = false;
+                chkTxt2Qua.Checked = false;
+                chkTxt2Quin.Checked = false;
+                chkTxt2Sen.Checked = false;
+                chkTxt2Sept.Checked = false;
+                chkTxt2Octal.Checked = false;
+                chkTxt2Non.Checked = false;
+                chkTxt2Dec.Checked = false;
+                chkTxt2Und.Checked = false;
+                chkTxt2Duo.Checked = false;
+                chkTxt2Tri.Checked = false;
+                chkTxt2Tetra.Checked = false;
+                chkTxt2Pent.Checked = false;
+                chkTxt2Hex.Checked = false;
+                chkTxt2B17.Checked = false;
+                chkTxt2Octo.Checked = false;
+                chkTxt2B19.Checked = false;
+                chkTxt2Vig.Checked = false;
+                chkTxt2B21.Checked = false;
+                chkB22.Checked = false;
+                chkB23.Checked = false;
+                chkB24.Checked = false;
+                chkB25.Checked = false;
+                chkB26.Checked = false;
+                chkB27.Checked = false;
+                chkB28.Checked = false;
+                chkB29.Checked = false;
+                chkB30.Checked = false;
+                chkB31.Checked = false;
+                chkB32.Checked = false;
+                chkB33.Checked = false;
+                chkB34.Checked = false;
+                chkB35.Checked = false;
+                chkB36.Checked = false;
+                chkB37.Checked = false;
+                chkB38.Checked = false;
+                chkB39.Checked = false;
+                chkB40.Checked = false;
+                chkB41.Checked = false;
+                chkB42.Checked = false;
+                chkB43.Checked = false;
+                chkB44.Checked = false;
+                chkB45.Checked = false;
+                chkB46.Checked = false;
+                chkB47.Checked = false;
+                chkB48.Checked = false;
+                chkB49.Checked = false;
+                chkTxt2Bin.Checked = false;
+                chkB51.Checked = false;
+                chkB52.Checked = false;
+                chkB53.Checked = false;
+                chkB54.Checked = false;
+                chkB55.Checked = false;
+                chkB56.Checked = false;
+                chkB57.Checked = false;
+                chkB58.Checked = false;
+                chkB59.Checked = false;
+                chkB60.Checked = false;
+                chkB61.Checked = false;
+                chkB62.Checked = false;
+                chkB63.Checked = false;
+                chkB64.Checked = false;
+                chkBin2Hex.Checked = false;
+                chkHex2Bin.Checked = false;
+            }
+        }
     }
 }

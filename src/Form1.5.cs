@@ -13,6 +13,21 @@ namespace BinaryCrypt
         private IContainer components;
         private TextBox txtText1;
         private TextBox txtText2;
+        private Button btnConvert;
+        private Button button1;
+        private Button btnAddSub;
+        private MenuStrip menuStrip1;
+        private Panel panel1;
+        private ToolStripMenuItem fileToolStripMenuItem;
+        private ToolStripMenuItem saveToolStripMenuItem;
+        private ToolStripMenuItem openToolStripMenuItem;
+        private ToolStripMenuItem exitToolStripMenuItem;
+        private ToolStripMenuItem editToolStripMenuItem;
+        private ToolStripMenuItem copyToolStripMenuItem;
+        private ToolStripMenuItem pasteToolStripMenuItem;
+        private ToolStripMenuItem convertToolStripMenuItem;
+        private ToolStripMenuItem helpToolStripMenuItem;
+        private ToolStripMenuItem aboutToolStripMenuItem;
         /// <summary>
         /// Each of these 65 boxes selects one conversion. The CheckedChanged handlers keep at most
         /// one of them checked by clearing all the others whenever one becomes checked.
@@ -82,6 +97,11 @@ namespace BinaryCrypt
         private CheckBox chkB24;
         private CheckBox chkB23;
         private CheckBox chkB22;
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Resets the form when chkB64 becomes checked: it empties both text boxes and unchecks the
