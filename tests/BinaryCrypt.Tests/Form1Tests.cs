@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -8,17 +7,9 @@ namespace BinaryCrypt.Tests
 {
     public class Form1Tests
     {
-        static readonly Dictionary<string, int> NamedBases = new Dictionary<string, int>
-        {
-            { "Ternary", 3 }, { "Quaternary", 4 }, { "Quinary", 5 }, { "Senary", 6 }, { "Septenary", 7 },
-            { "Nonary", 9 }, { "Undecimal", 11 }, { "Duodecimal", 12 }, { "Tridecimal", 13 },
-            { "Tetradecimal", 14 }, { "Pentadecimal", 15 }, { "Octodecimal", 18 }, { "Vigesimal", 20 },
-        };
-
         static int BaseOf(CheckBox box)
         {
-            string name = box.Text.Substring("Decimal to ".Length);
-            return name.StartsWith("Base ") ? int.Parse(name.Substring(5)) : NamedBases[name];
+            return Ui.BaseOf(box.Text.Substring("Decimal to ".Length));
         }
 
         [Fact]
@@ -121,7 +112,7 @@ namespace BinaryCrypt.Tests
                 input.Text = "255";
                 Ui.Find<CheckBox>(form, "chkB25").Checked = false;
                 Assert.Equal("255", input.Text);
-                Assert.Empty(Ui.Options(form).Where(o => o.Checked));
+                Assert.DoesNotContain(Ui.Options(form), o => o.Checked);
             }
         }
 

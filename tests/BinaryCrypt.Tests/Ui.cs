@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -15,6 +16,20 @@ namespace BinaryCrypt.Tests
         {
             form.Show();
             return form;
+        }
+
+        static readonly Dictionary<string, int> NamedBases = new Dictionary<string, int>
+        {
+            { "Ternary", 3 }, { "Quaternary", 4 }, { "Quinary", 5 }, { "Senary", 6 }, { "Septenary", 7 },
+            { "Nonary", 9 }, { "Undecimal", 11 }, { "Duodecimal", 12 }, { "Tridecimal", 13 },
+            { "Tetradecimal", 14 }, { "Pentadecimal", 15 }, { "Octodecimal", 18 }, { "Vigesimal", 20 },
+        };
+
+        /// <summary>The base an option box names: "Base 22" or a name such as "Ternary".</summary>
+        public static int BaseOf(string name)
+        {
+            name = name.Trim();
+            return name.StartsWith("Base ") ? int.Parse(name.Substring(5)) : NamedBases[name];
         }
 
         public static T Find<T>(Form form, string name) where T : Control
