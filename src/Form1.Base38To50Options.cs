@@ -1079,7 +1079,7 @@ namespace BinaryCrypt
         /// <summary>
         /// Same single-choice rule. chkTxt2Bin is cleared in this box's place.
         /// </summary>
-        private void checkBox29_CheckedChanged(object sender, EventArgs e)
+        private void chkB50_CheckedChanged(object sender, EventArgs e)
         {
             if (chkB50.Checked)
             {

@@ -110,7 +110,7 @@ namespace BinaryCrypt
             this.btnConvert.TabIndex = 0;
             this.btnConvert.Text = "Convert";
             this.btnConvert.UseVisualStyleBackColor = true;
-            this.btnConvert.Click += new System.EventHandler(this.button1_Click);
+            this.btnConvert.Click += new System.EventHandler(this.btnConvert_Click);
             // 
             // txtText1
             // 
@@ -309,7 +309,7 @@ namespace BinaryCrypt
             this.chkHex2Bin.TabIndex = 64;
             this.chkHex2Bin.Text = "Hexadecimal to Binary";
             this.chkHex2Bin.UseVisualStyleBackColor = true;
-            this.chkHex2Bin.CheckedChanged += new System.EventHandler(this.chkHex2Dec_CheckedChanged);
+            this.chkHex2Bin.CheckedChanged += new System.EventHandler(this.chkHex2Bin_CheckedChanged);
             // 
             // chkBin2Hex
             // 
@@ -320,7 +320,7 @@ namespace BinaryCrypt
             this.chkBin2Hex.TabIndex = 63;
             this.chkBin2Hex.Text = "Binary to Hexadecimal";
             this.chkBin2Hex.UseVisualStyleBackColor = true;
-            this.chkBin2Hex.CheckedChanged += new System.EventHandler(this.chkDec2Hex_CheckedChanged);
+            this.chkBin2Hex.CheckedChanged += new System.EventHandler(this.chkBin2Hex_CheckedChanged);
             // 
             // chkB64
             // 
@@ -485,7 +485,7 @@ namespace BinaryCrypt
             this.chkB50.TabIndex = 48;
             this.chkB50.Text = "Decimal to Base 50";
             this.chkB50.UseVisualStyleBackColor = true;
-            this.chkB50.CheckedChanged += new System.EventHandler(this.checkBox29_CheckedChanged);
+            this.chkB50.CheckedChanged += new System.EventHandler(this.chkB50_CheckedChanged);
             // 
             // chkB49
             // 
@@ -815,7 +815,7 @@ namespace BinaryCrypt
             this.chkTxt2Vig.TabIndex = 18;
             this.chkTxt2Vig.Text = "Decimal to Vigesimal";
             this.chkTxt2Vig.UseVisualStyleBackColor = true;
-            this.chkTxt2Vig.CheckedChanged += new System.EventHandler(this.chkTxt2Vig_CheckedChanged_1);
+            this.chkTxt2Vig.CheckedChanged += new System.EventHandler(this.chkTxt2Vig_CheckedChanged);
             // 
             // chkTxt2B19
             // 
@@ -826,7 +826,7 @@ namespace BinaryCrypt
             this.chkTxt2B19.TabIndex = 17;
             this.chkTxt2B19.Text = "Decimal to Base 19";
             this.chkTxt2B19.UseVisualStyleBackColor = true;
-            this.chkTxt2B19.CheckedChanged += new System.EventHandler(this.chkTxt2B19_CheckedChanged_1);
+            this.chkTxt2B19.CheckedChanged += new System.EventHandler(this.chkTxt2B19_CheckedChanged);
             // 
             // chkTxt2Octo
             // 
@@ -837,7 +837,7 @@ namespace BinaryCrypt
             this.chkTxt2Octo.TabIndex = 16;
             this.chkTxt2Octo.Text = "Decimal to Octodecimal";
             this.chkTxt2Octo.UseVisualStyleBackColor = true;
-            this.chkTxt2Octo.CheckedChanged += new System.EventHandler(this.chkTxt2Octo_CheckedChanged_1);
+            this.chkTxt2Octo.CheckedChanged += new System.EventHandler(this.chkTxt2Octo_CheckedChanged);
             // 
             // chkTxt2B17
             // 
@@ -848,7 +848,7 @@ namespace BinaryCrypt
             this.chkTxt2B17.TabIndex = 15;
             this.chkTxt2B17.Text = "Decimal to Base 17";
             this.chkTxt2B17.UseVisualStyleBackColor = true;
-            this.chkTxt2B17.CheckedChanged += new System.EventHandler(this.chkTxt2B17_CheckedChanged_1);
+            this.chkTxt2B17.CheckedChanged += new System.EventHandler(this.chkTxt2B17_CheckedChanged);
             // 
             // chkTxt2Hex
             // 
@@ -859,7 +859,7 @@ namespace BinaryCrypt
             this.chkTxt2Hex.TabIndex = 14;
             this.chkTxt2Hex.Text = "Text to Hexadecimal";
             this.chkTxt2Hex.UseVisualStyleBackColor = true;
-            this.chkTxt2Hex.CheckedChanged += new System.EventHandler(this.chkTxt2Hex_CheckedChanged_1);
+            this.chkTxt2Hex.CheckedChanged += new System.EventHandler(this.chkTxt2Hex_CheckedChanged);
             // 
             // chkTxt2Pent
             // 
@@ -870,7 +870,7 @@ namespace BinaryCrypt
             this.chkTxt2Pent.TabIndex = 13;
             this.chkTxt2Pent.Text = "Decimal to Pentadecimal";
             this.chkTxt2Pent.UseVisualStyleBackColor = true;
-            this.chkTxt2Pent.CheckedChanged += new System.EventHandler(this.chkTxt2Pent_CheckedChanged_1);
+            this.chkTxt2Pent.CheckedChanged += new System.EventHandler(this.chkTxt2Pent_CheckedChanged);
             // 
             // chkTxt2Tetra
             // 
@@ -881,7 +881,7 @@ namespace BinaryCrypt
             this.chkTxt2Tetra.TabIndex = 12;
             this.chkTxt2Tetra.Text = "Decimal to Tetradecimal";
             this.chkTxt2Tetra.UseVisualStyleBackColor = true;
-            this.chkTxt2Tetra.CheckedChanged += new System.EventHandler(this.chkTxt2Tetra_CheckedChanged_1);
+            this.chkTxt2Tetra.CheckedChanged += new System.EventHandler(this.chkTxt2Tetra_CheckedChanged);
             // 
             // chkTxt2Tri
             // 
@@ -892,7 +892,7 @@ namespace BinaryCrypt
             this.chkTxt2Tri.TabIndex = 11;
             this.chkTxt2Tri.Text = "Decimal to Tridecimal";
             this.chkTxt2Tri.UseVisualStyleBackColor = true;
-            this.chkTxt2Tri.CheckedChanged += new System.EventHandler(this.chkTxt2Tri_CheckedChanged_1);
+            this.chkTxt2Tri.CheckedChanged += new System.EventHandler(this.chkTxt2Tri_CheckedChanged);
             // 
             // chkTxt2Duo
             // 
@@ -903,7 +903,7 @@ namespace BinaryCrypt
             this.chkTxt2Duo.TabIndex = 10;
             this.chkTxt2Duo.Text = "Decimal to Duodecimal";
             this.chkTxt2Duo.UseVisualStyleBackColor = true;
-            this.chkTxt2Duo.CheckedChanged += new System.EventHandler(this.chkTxt2Duo_CheckedChanged_1);
+            this.chkTxt2Duo.CheckedChanged += new System.EventHandler(this.chkTxt2Duo_CheckedChanged);
             // 
             // chkTxt2Und
             // 
@@ -914,7 +914,7 @@ namespace BinaryCrypt
             this.chkTxt2Und.TabIndex = 9;
             this.chkTxt2Und.Text = "Decimal to Undecimal";
             this.chkTxt2Und.UseVisualStyleBackColor = true;
-            this.chkTxt2Und.CheckedChanged += new System.EventHandler(this.chkTxt2Und_CheckedChanged_1);
+            this.chkTxt2Und.CheckedChanged += new System.EventHandler(this.chkTxt2Und_CheckedChanged);
             // 
             // chkTxt2Dec
             // 
@@ -925,7 +925,7 @@ namespace BinaryCrypt
             this.chkTxt2Dec.TabIndex = 8;
             this.chkTxt2Dec.Text = "Text to Decimal";
             this.chkTxt2Dec.UseVisualStyleBackColor = true;
-            this.chkTxt2Dec.CheckedChanged += new System.EventHandler(this.chkTxt2Dec_CheckedChanged_1);
+            this.chkTxt2Dec.CheckedChanged += new System.EventHandler(this.chkTxt2Dec_CheckedChanged);
             // 
             // chkTxt2Non
             // 
@@ -936,7 +936,7 @@ namespace BinaryCrypt
             this.chkTxt2Non.TabIndex = 7;
             this.chkTxt2Non.Text = "Decimal to Nonary";
             this.chkTxt2Non.UseVisualStyleBackColor = true;
-            this.chkTxt2Non.CheckedChanged += new System.EventHandler(this.chkTxt2Non_CheckedChanged_1);
+            this.chkTxt2Non.CheckedChanged += new System.EventHandler(this.chkTxt2Non_CheckedChanged);
             // 
             // chkTxt2Octal
             // 
@@ -947,7 +947,7 @@ namespace BinaryCrypt
             this.chkTxt2Octal.TabIndex = 6;
             this.chkTxt2Octal.Text = "Text to Octaldecimal";
             this.chkTxt2Octal.UseVisualStyleBackColor = true;
-            this.chkTxt2Octal.CheckedChanged += new System.EventHandler(this.chkTxt2Octal_CheckedChanged_1);
+            this.chkTxt2Octal.CheckedChanged += new System.EventHandler(this.chkTxt2Octal_CheckedChanged);
             // 
             // chkTxt2Sept
             // 
@@ -958,7 +958,7 @@ namespace BinaryCrypt
             this.chkTxt2Sept.TabIndex = 5;
             this.chkTxt2Sept.Text = "Decimal to Septenary";
             this.chkTxt2Sept.UseVisualStyleBackColor = true;
-            this.chkTxt2Sept.CheckedChanged += new System.EventHandler(this.chkTxt2Sept_CheckedChanged_1);
+            this.chkTxt2Sept.CheckedChanged += new System.EventHandler(this.chkTxt2Sept_CheckedChanged);
             // 
             // chkTxt2Sen
             // 
@@ -969,7 +969,7 @@ namespace BinaryCrypt
             this.chkTxt2Sen.TabIndex = 4;
             this.chkTxt2Sen.Text = "Decimal to Senary";
             this.chkTxt2Sen.UseVisualStyleBackColor = true;
-            this.chkTxt2Sen.CheckedChanged += new System.EventHandler(this.chkTxt2Sen_CheckedChanged_1);
+            this.chkTxt2Sen.CheckedChanged += new System.EventHandler(this.chkTxt2Sen_CheckedChanged);
             // 
             // chkTxt2Quin
             // 
@@ -980,7 +980,7 @@ namespace BinaryCrypt
             this.chkTxt2Quin.TabIndex = 3;
             this.chkTxt2Quin.Text = "Decimal to Quinary";
             this.chkTxt2Quin.UseVisualStyleBackColor = true;
-            this.chkTxt2Quin.CheckedChanged += new System.EventHandler(this.chkTxt2Quin_CheckedChanged_1);
+            this.chkTxt2Quin.CheckedChanged += new System.EventHandler(this.chkTxt2Quin_CheckedChanged);
             // 
             // chkTxt2Qua
             // 
@@ -991,7 +991,7 @@ namespace BinaryCrypt
             this.chkTxt2Qua.TabIndex = 2;
             this.chkTxt2Qua.Text = "Decimal to Quaternary";
             this.chkTxt2Qua.UseVisualStyleBackColor = true;
-            this.chkTxt2Qua.CheckedChanged += new System.EventHandler(this.chkTxt2Qua_CheckedChanged_1);
+            this.chkTxt2Qua.CheckedChanged += new System.EventHandler(this.chkTxt2Qua_CheckedChanged);
             // 
             // chkTxt2Trn
             // 
@@ -1002,7 +1002,7 @@ namespace BinaryCrypt
             this.chkTxt2Trn.TabIndex = 1;
             this.chkTxt2Trn.Text = "Decimal to Ternary";
             this.chkTxt2Trn.UseVisualStyleBackColor = true;
-            this.chkTxt2Trn.CheckedChanged += new System.EventHandler(this.chkTxt2Trn_CheckedChanged_1);
+            this.chkTxt2Trn.CheckedChanged += new System.EventHandler(this.chkTxt2Trn_CheckedChanged);
             // 
             // chkTxt2Bin
             // 
@@ -1015,7 +1015,7 @@ namespace BinaryCrypt
             this.chkTxt2Bin.TabIndex = 0;
             this.chkTxt2Bin.Text = "Text to Binary";
             this.chkTxt2Bin.UseVisualStyleBackColor = true;
-            this.chkTxt2Bin.CheckedChanged += new System.EventHandler(this.chkTxt2Bin_CheckedChanged_1);
+            this.chkTxt2Bin.CheckedChanged += new System.EventHandler(this.chkTxt2Bin_CheckedChanged);
             // 
             // button1
             // 

@@ -190,7 +190,7 @@ namespace BinaryCrypt
             }
         }
 
-        private void chkDec2Hex_CheckedChanged(object sender, EventArgs e)
+        private void chkBin2Hex_CheckedChanged(object sender, EventArgs e)
         {
             // This acts on chkBin2Hex. The list below leaves out chkBin2Hex and includes chkB64.
             if (chkBin2Hex.Checked == true)
@@ -265,7 +265,7 @@ namespace BinaryCrypt
             }
         }
 
-        private void chkHex2Dec_CheckedChanged(object sender, EventArgs e)
+        private void chkHex2Bin_CheckedChanged(object sender, EventArgs e)
         {
             // This acts on chkHex2Bin. The list below leaves out chkHex2Bin and includes both
             // chkB64 and chkBin2Hex.
