@@ -96,7 +96,7 @@ namespace BinaryCrypt
             this.chkTxt2Qua = new System.Windows.Forms.CheckBox();
             this.chkTxt2Trn = new System.Windows.Forms.CheckBox();
             this.chkTxt2Bin = new System.Windows.Forms.CheckBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnConvertToText = new System.Windows.Forms.Button();
             this.btnAddSub = new System.Windows.Forms.Button();
             this.menuStrip1.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -1017,15 +1017,15 @@ namespace BinaryCrypt
             this.chkTxt2Bin.UseVisualStyleBackColor = true;
             this.chkTxt2Bin.CheckedChanged += new System.EventHandler(this.chkTxt2Bin_CheckedChanged);
             // 
-            // button1
+            // btnConvertToText
             // 
-            this.button1.Location = new System.Drawing.Point(752, 461);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(100, 23);
-            this.button1.TabIndex = 5;
-            this.button1.Text = "Convert To Text";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.btnConvertToText.Location = new System.Drawing.Point(752, 461);
+            this.btnConvertToText.Name = "btnConvertToText";
+            this.btnConvertToText.Size = new System.Drawing.Size(100, 23);
+            this.btnConvertToText.TabIndex = 5;
+            this.btnConvertToText.Text = "Convert To Text";
+            this.btnConvertToText.UseVisualStyleBackColor = true;
+            this.btnConvertToText.Click += new System.EventHandler(this.btnConvertToText_Click);
             // 
             // btnAddSub
             // 
@@ -1043,7 +1043,7 @@ namespace BinaryCrypt
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(864, 494);
             this.Controls.Add(this.btnAddSub);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnConvertToText);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.txtText2);
             this.Controls.Add(this.txtText1);

@@ -14,7 +14,7 @@ namespace BinaryCrypt
         private TextBox txtText1;
         private TextBox txtText2;
         private Button btnConvert;
-        private Button button1;
+        private Button btnConvertToText;
         private Button btnAddSub;
         private MenuStrip menuStrip1;
         private Panel panel1;

@@ -83,7 +83,7 @@ namespace BinaryCrypt
             this.chkQua2Txt = new System.Windows.Forms.CheckBox();
             this.chkTrn2Txt = new System.Windows.Forms.CheckBox();
             this.chkBin2Txt = new System.Windows.Forms.CheckBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnConvertFromText = new System.Windows.Forms.Button();
             this.menuStrip1.SuspendLayout();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
@@ -979,22 +979,22 @@ namespace BinaryCrypt
             this.chkBin2Txt.UseVisualStyleBackColor = true;
             this.chkBin2Txt.CheckedChanged += new System.EventHandler(this.chkBin2Txt_CheckedChanged);
             // 
-            // button1
+            // btnConvertFromText
             // 
-            this.button1.Location = new System.Drawing.Point(744, 461);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(108, 23);
-            this.button1.TabIndex = 5;
-            this.button1.Text = "Convert From Text";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnConvertFromText.Location = new System.Drawing.Point(744, 461);
+            this.btnConvertFromText.Name = "btnConvertFromText";
+            this.btnConvertFromText.Size = new System.Drawing.Size(108, 23);
+            this.btnConvertFromText.TabIndex = 5;
+            this.btnConvertFromText.Text = "Convert From Text";
+            this.btnConvertFromText.UseVisualStyleBackColor = true;
+            this.btnConvertFromText.Click += new System.EventHandler(this.btnConvertFromText_Click);
             // 
             // Form2
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(864, 494);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnConvertFromText);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.txtText2);
             this.Controls.Add(this.btnConvert);

@@ -32,7 +32,7 @@ namespace BinaryCrypt
         private CheckBox chkPent2Txt;
         private CheckBox chkTetra2Txt;
         private CheckBox chkTri2Txt;
-        private Button button1;
+        private Button btnConvertFromText;
         private ToolStripMenuItem fileToolStripMenuItem;
         private ToolStripMenuItem saveToolStripMenuItem;
         private ToolStripMenuItem openToolStripMenuItem;
@@ -92,7 +92,7 @@ namespace BinaryCrypt
             InitializeComponent();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnConvertFromText_Click(object sender, EventArgs e)
         {
             Form1 frm1 = new Form1();
 

@@ -17,12 +17,12 @@ namespace BinaryCrypt.Tests
         {
             using (var form1 = Ui.Show(new Form1()))
             {
-                Ui.Find<Button>(form1, "button1").PerformClick();
+                Ui.Find<Button>(form1, "btnConvertToText").PerformClick();
 
                 Form2 form2 = Open<Form2>().Single();
                 Assert.False(form1.Visible);
 
-                Ui.Find<Button>(form2, "button1").PerformClick();
+                Ui.Find<Button>(form2, "btnConvertFromText").PerformClick();
 
                 Assert.False(form2.Visible);
                 Assert.Single(Open<Form1>());
