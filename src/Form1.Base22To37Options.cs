@@ -1,13 +1,10 @@
 using System;
-using System.Drawing.Text;
 using System.Windows.Forms;
 
 namespace BinaryCrypt
 {
     public partial class Form1 : Form
     {
-        #region //--- SELECCIÓN DE BASE: BINARIO ---
-
         /// <summary>
         /// Same single-choice rule. chkTxt2Bin is cleared in this box's place.
         /// </summary>
@@ -1271,6 +1268,5 @@ namespace BinaryCrypt
             chkBin2Hex.Checked = false;
             chkHex2Bin.Checked = false;
         }
-        #endregion
     }
 }

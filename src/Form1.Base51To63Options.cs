@@ -5,8 +5,6 @@ namespace BinaryCrypt
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        // ========================================================= BASE BOX CHECKING #0
-
         private void chkB51_CheckedChanged(object sender, System.EventArgs e)
         {
             // This guard is what keeps the group stable. Unticking the boxes below raises their

@@ -1,10 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using System.IO;
-
 namespace BinaryCrypt
 {
     public partial class Form1 : System.Windows.Forms.Form
