@@ -847,24 +847,24 @@ namespace BinaryCrypt
         }
 
         /// <summary>
-        /// Splits data into consecutive chunks of l characters, reads each chunk as one byte in
-        /// base x and decodes the bytes as ASCII. For example, data "0100100001101001" with x 2 and
-        /// l 8 gives bytes 72 and 105, which is "Hi". The same text in hex is "4869" with x 16 and
-        /// l 2.
+        /// Splits data into consecutive chunks of digitsPerByte characters, reads each chunk as one
+        /// byte in base fromBase and decodes the bytes as ASCII. For example, data
+        /// "0100100001101001" with fromBase 2 and digitsPerByte 8 gives bytes 72 and 105, which is
+        /// "Hi". The same text in hex is "4869" with fromBase 16 and digitsPerByte 2.
         /// </summary>
-        public static string BinaryToString(string data, int x, int l) //x: from system, l: lenght
+        public static string BinaryToString(string data, int fromBase, int digitsPerByte)
         {
             List<Byte> byteList = new List<Byte>();
 
-            // data.Length must be a multiple of l, because a shorter last chunk makes Substring
-            // throw ArgumentOutOfRangeException. l must be positive. Empty data skips the loop and
-            // returns an empty string.
-            for (int i = 0; i < data.Length; i += l)
+            // data.Length must be a multiple of digitsPerByte, because a shorter last chunk makes
+            // Substring throw ArgumentOutOfRangeException. digitsPerByte must be positive. Empty
+            // data skips the loop and returns an empty string.
+            for (int i = 0; i < data.Length; i += digitsPerByte)
             {
                 // Convert.ToByte accepts only 2, 8, 10 and 16 as a base. It throws FormatException
                 // on a character that is not a digit of that base, and OverflowException when a
                 // chunk's value exceeds 255, as with "111111111" in base 2.
-                byteList.Add(Convert.ToByte(data.Substring(i, l), x));
+                byteList.Add(Convert.ToByte(data.Substring(i, digitsPerByte), fromBase));
             }
             // Encoding.ASCII turns every byte above 127 into '?', so only values 0 to 127 come
             // back as themselves.
