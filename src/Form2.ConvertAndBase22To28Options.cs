@@ -24,13 +24,11 @@ namespace BinaryCrypt
                     // The base-2 result is turned into text so it can be tested for the int range
                     // before it is shown.
                     string convert = ArbitraryToDecimalSystem(txtText1.Text, 2).ToString();
-                    int x;
                     // int.TryParse succeeds only for values from -2147483648 to 2147483647. The
                     // decimal text "2147483648" fails here, so a larger result takes the else
                     // path.
-                    bool res= int.TryParse(convert, out x);
                     // Results that fit in an int are shown as decimal digits.
-                    if(res){
+                    if(int.TryParse(convert, out _)){
                         txtText2.Text = convert;
                     }else{
                         // Otherwise the original input, not the numeric result, goes to
@@ -45,38 +43,31 @@ namespace BinaryCrypt
                   // From here on, most branches show the result of ArbitraryToDecimalSystem as it
                   // is returned. Unlike bases 2 and 8, no int range test decides between two
                   // outputs.
-                  string convert = ArbitraryToDecimalSystem(txtText1.Text, 3).ToString();
-                  txtText2.Text = convert;
+                  txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 3).ToString();
                 }
                 else if (chkQua2Txt.Checked)
                 {
-                   string convert = ArbitraryToDecimalSystem(txtText1.Text, 4).ToString();
-                   txtText2.Text = convert;
+                   txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 4).ToString();
                 }
                 else if (chkQuin2Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 5).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 5).ToString();
                 }
                 else if (chkSen2Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 6).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 6).ToString();
                 }
                 else if (chkSept2Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 7).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 7).ToString();
                 }
                 else if (chkOctal2Txt.Checked)
                 {
                     // Base 8 follows the same two-step pattern as base 2.
                     string convert = ArbitraryToDecimalSystem(txtText1.Text, 8).ToString();
-                    int x;
                     // Same int range test as the base-2 branch. An out-of-range result sends the
                     // input to BinaryToString.
-                    bool res = int.TryParse(convert, out x);
-                    if (res)
+                    if (int.TryParse(convert, out _))
                     {
                         txtText2.Text = convert;
                     }
@@ -91,8 +82,7 @@ namespace BinaryCrypt
                 }
                 else if (chkNon2Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 9).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 9).ToString();
                 }
                 else if (chkDec2Txt.Checked)
                 {
@@ -102,28 +92,23 @@ namespace BinaryCrypt
                 }
                 else if (chkUnd2Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 11).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 11).ToString();
                 }
                 else if (chkDuo2Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 12).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 12).ToString();
                 }
                 else if (chkTri2Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 13).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 13).ToString();
                 }
                 else if (chkTetra2Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 14).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 14).ToString();
                 }
                 else if (chkPent2Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 15).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 15).ToString();
                 }
                 else if (chkHex2Txt.Checked)
                 {
@@ -135,243 +120,195 @@ namespace BinaryCrypt
                 {
                     // The numeric chain resumes at base 17, since base 16 is handled by the branch
                     // above.
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 17).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 17).ToString();
                 }
                 else if (chkOcto2Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 18).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 18).ToString();
                 }
                 else if (chkB192Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 19).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 19).ToString();
                 }
                 else if (chkVig2Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 20).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 20).ToString();
                 }
                 else if (chkB212Txt.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 21).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 21).ToString();
                 }
                 else if (chkB22Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 22).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 22).ToString();
                 }
                 else if (chkB23Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 23).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 23).ToString();
                 }
                 else if (chkB24Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 24).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 24).ToString();
                 }
                 else if (chkB25Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 25).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 25).ToString();
                 }
                 else if (chkB26Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 26).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 26).ToString();
                 }
                 else if (chkB27Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 27).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 27).ToString();
                 }
                 else if (chkB28Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 28).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 28).ToString();
                 }
                 else if (chkB29Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 29).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 29).ToString();
                 }
                 else if (chkB30Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 30).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 30).ToString();
                 }
                 else if (chkB31Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 31).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 31).ToString();
                 }
                 else if (chkB32Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 32).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 32).ToString();
                 }
                 else if (chkB33Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 33).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 33).ToString();
                 }
                 else if (chkB34Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 34).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 34).ToString();
                 }
                 else if (chkB35Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 35).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 35).ToString();
                 }
                 else if (chkB36Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 36).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 36).ToString();
                 }
                 else if (chkB37Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 37).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 37).ToString();
                 }
                 else if (chkB38Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 38).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 38).ToString();
                 }
                 else if (chkB39Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 39).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 39).ToString();
                 }
                 else if (chkB40Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 40).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 40).ToString();
                 }
                 else if (chkB41Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 41).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 41).ToString();
                 }
                 else if (chkB42Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 42).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 42).ToString();
                 }
                 else if (chkB43Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 43).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 43).ToString();
                 }
                 else if (chkB44Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 44).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 44).ToString();
                 }
                 else if (chkB45Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 45).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 45).ToString();
                 }
                 else if (chkB46Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 46).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 46).ToString();
                 } else if (chkB47Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 47).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 47).ToString();
                 }
                 else if (chkB48Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 48).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 48).ToString();
                 }
                 else if (chkB49Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 49).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 49).ToString();
                 }
                 else if (chkB50Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 50).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 50).ToString();
                 }
                 else if (chkB51Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 51).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 51).ToString();
                 }
                 else if (chkB52Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 52).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 52).ToString();
                 }
                 else if (chkB53Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 53).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 53).ToString();
                 }
                 else if (chkB54Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 54).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 54).ToString();
                 }
                 else if (chkB55Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 55).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 55).ToString();
                 }
                 else if (chkB56Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 56).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 56).ToString();
                 }
                 else if (chkB57Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 57).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 57).ToString();
                 }
                 else if (chkB58Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 58).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 58).ToString();
                 }
                 else if (chkB59Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 59).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 59).ToString();
                 }
                 else if (chkB60Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 60).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 60).ToString();
                 }
                 else if (chkB61Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 61).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 61).ToString();
                 }
                 else if (chkB62Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 62).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 62).ToString();
                 }
                 else if (chkB63Dec.Checked)
                 {
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 63).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 63).ToString();
                 }
                 else if (chkB64Dec.Checked)
                 {
                     // Base 64 is the highest base offered, the last entry in the panel1 list.
-                    string convert = ArbitraryToDecimalSystem(txtText1.Text, 64).ToString();
-                    txtText2.Text = convert;
+                    txtText2.Text = ArbitraryToDecimalSystem(txtText1.Text, 64).ToString();
                 }
              }
             catch (Exception) 
