@@ -852,7 +852,7 @@ namespace BinaryCrypt
         /// "0100100001101001" with fromBase 2 and digitsPerByte 8 gives bytes 72 and 105, which is
         /// "Hi". The same text in hex is "4869" with fromBase 16 and digitsPerByte 2.
         /// </summary>
-        public static string BinaryToString(string data, int fromBase, int digitsPerByte)
+        public static string DigitsToString(string data, int fromBase, int digitsPerByte)
         {
             List<Byte> byteList = new List<Byte>();
 
@@ -941,7 +941,7 @@ namespace BinaryCrypt
 
         /// <summary>
         /// Turns each pair of hex digits into one character whose code is the pair's value, so
-        /// "4869" gives "Hi". Unlike BinaryToString, values 128 to 255 become the characters with
+        /// "4869" gives "Hi". Unlike DigitsToString, values 128 to 255 become the characters with
         /// those codes rather than '?'.
         /// </summary>
         public static string ConvertHexToString(string HexValue)

@@ -32,10 +32,10 @@ namespace BinaryCrypt
                         txtText2.Text = convert;
                     }else{
                         // Otherwise the original input, not the numeric result, goes to
-                        // BinaryToString with base 2 and 8. If ArbitraryToDecimalSystem threw
+                        // DigitsToString with base 2 and 8. If ArbitraryToDecimalSystem threw
                         // above, this line is never reached and the error message is shown
                         // instead.
-                        txtText2.Text = BinaryToString(txtText1.Text, 2, 8);
+                        txtText2.Text = DigitsToString(txtText1.Text, 2, 8);
                     }
                 }
                 else if (chkTrn2Txt.Checked)
@@ -66,7 +66,7 @@ namespace BinaryCrypt
                     // Base 8 follows the same two-step pattern as base 2.
                     string convert = ArbitraryToDecimalSystem(txtText1.Text, 8).ToString();
                     // Same int range test as the base-2 branch. An out-of-range result sends the
-                    // input to BinaryToString.
+                    // input to DigitsToString.
                     if (int.TryParse(convert, out _))
                     {
                         txtText2.Text = convert;
@@ -75,7 +75,7 @@ namespace BinaryCrypt
                     {
                         // The arguments differ from the base-2 call: base 8 with 3 instead of base
                         // 2 with 8.
-                        txtText2.Text = BinaryToString(txtText1.Text, 8, 3);
+                        txtText2.Text = DigitsToString(txtText1.Text, 8, 3);
                     }
 
 
@@ -87,8 +87,8 @@ namespace BinaryCrypt
                 else if (chkDec2Txt.Checked)
                 {
                     // Base 10 has no numeric step at all. The input always goes straight to
-                    // BinaryToString with base 10 and 3.
-                    txtText2.Text = BinaryToString(txtText1.Text, 10, 3);
+                    // DigitsToString with base 10 and 3.
+                    txtText2.Text = DigitsToString(txtText1.Text, 10, 3);
                 }
                 else if (chkUnd2Txt.Checked)
                 {
